@@ -50,8 +50,7 @@ namespace hots_comment_editor
 
         private void FontSizeUpDown_ValueChanged(object sender, EventArgs e)
         {
-            var value = FontSizeUpDown.Value;
-            SampleTextLabel.FontSize = value;
+            SampleTextLabel.FontSize = FontSizeUpDown.Value;
             // The event carries no size, so listeners read CommentTextFontSize back from this
             // window.
             CommentFontSizeChanged?.Invoke(this, EventArgs.Empty);
